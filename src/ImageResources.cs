@@ -26,11 +26,9 @@ internal class ImageResources
 		{
 			// Created on first use without a lock, so simultaneous first calls may each build a
 			// manager; the last one assigned is kept.
-			bool flag = ImageResources.resourceMan == null;
-			if (flag)
+			if (ImageResources.resourceMan == null)
 			{
-				ResourceManager resourceManager = new ResourceManager(Module1.bc<string>(2195499962u), Assembly.GetAssembly(typeof(ImageResources)));
-				ImageResources.resourceMan = resourceManager;
+				ImageResources.resourceMan = new ResourceManager(Module1.bc<string>(2195499962u), Assembly.GetAssembly(typeof(ImageResources)));
 			}
 			return ImageResources.resourceMan;
 		}
